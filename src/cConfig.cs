@@ -1,0 +1,69 @@
+using xmlparse;
+using System;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+public class CONFIG
+{
+    public int ID;
+    public ulong ValueCount;
+    public CONFIG_GROUP[] Group;
+}
+
+public partial class cConfig
+{
+
+    public string ConfigName;
+    private EDITOR[] Editor;//Editor table
+    private CONFIG Config;
+    private CONFIG_PAGE ConfigPage;
+    private unsafe VALUE* Value;
+    private unsafe cLibrary* pLibrary;
+
+    /// <summary>
+    /// Returns the group's caption ID, or -1 when GroupID is not below the group count or the
+    /// checked entry (entry 0 for group 0, entry 1 otherwise) is null.
+    /// </summary>
+    public int GetGroupDesc(int GroupID)
+    {
+        CONFIG_GROUP[] t = Config.Group;
+        if (t.Length > GroupID)
+        {
+            int s;
+            if (GroupID == 0)
+            {
+                s = 0;
+            }
+            else
+            {
+                s = 1;
+            }
+            if (t[s] != null)
+            {
+                return t[GroupID].CaptionID;
+            }
+        }
+        return -1;
+    }
+
+    public int GetColumnCount(int GroupID, int ParameterID)
+    {
+        // The column count is the length of the parameter's Value array.
+        return Config.Group[GroupID].Parameter[ParameterID].Value.Length;
+    }
+    public int GetParamName(int GroupID, int ParameterID)
+    {
+        return Config.Group[GroupID].Parameter[ParameterID].CaptionID;
+    }
+    public int GetValueName(int GroupID, int ValueID)
+    {
+        return Config.Group[GroupID].ValueCaptionID[ValueID];
+    }
+
+    unsafe public string GetValue(int Index)
+    {
+        // Index counts VALUE elements, not bytes, and is never range-checked.
+        VALUE* pValue = Value + Index;
+        return ReadConfigValueFromBuffer(pValue->TableID, pValue->StringID, pValue->ValueColumnBase, pValue->dwFlags);
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.CompilerServices;
+using stxmlsscsh;
+
+public partial class cDevice : IDisposable
+{
+	/// <summary>
+	/// Zero in the library's first int means the library is uninitialized.
+	/// </summary>
+	private unsafe cLibrary* Library;
+
+	public unsafe cDevice(cLibrary* Library)
+	{
+		this.Library = Library;
+	}
+
+	private unsafe void IsInit()
+	{
+		if (*(int*)Library == 0)
+		{
+			throw new stxmlsscsh.ATLibraryException(stxmlsscsh.enErrorsID.ATL_UNINIT);
+		}
+	}
+
+	private void CallFunc(int result)
+	{
+		// Any nonzero native result is raised as an exception.
+		if (result != 0)
+		{
+			throw new stxmlsscsh.ATLibraryException(stxmlsscsh.enErrorsID.ATL_UNINIT);
+		}
+	}
+
+	#region "IDisposable Support"
+	public void Dispose()
+	{
+		Dispose(true);
+		GC.SuppressFinalize(this);
+	}
+	#endregion
+}
