@@ -1,5 +1,7 @@
 using xmlparse;
 using System;
+using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -19,6 +21,30 @@ public partial class cConfig
     private CONFIG_PAGE ConfigPage;
     private unsafe VALUE* Value;
     private unsafe cLibrary* pLibrary;
+
+    public unsafe cConfig(string ConfigName)
+    {
+        this.ConfigName = ConfigName;
+        Config = cXmlParse.Load(ConfigName);
+        Config.ValueCount = (ulong)Config.Group.SelectMany(Group => Group.Parameter).Sum(Parameter => Parameter.Value.Length);
+        Value = (VALUE*)Marshal.AllocHGlobal((int)Config.ValueCount * sizeof(VALUE));
+        VALUE* pValue = Value;
+        for (int TableID = 0; TableID < Config.Group.Length; TableID++)
+        {
+            for (int StringID = 0; StringID < Config.Group[TableID].Parameter.Length; StringID++)
+            {
+                for (int ValueColumnBase = 0; ValueColumnBase < GetColumnCount(TableID, StringID); ValueColumnBase++)
+                {
+                    *pValue++ = new VALUE { TableID = TableID, StringID = StringID, ValueColumnBase = ValueColumnBase };
+                }
+            }
+        }
+    }
+
+    unsafe ~cConfig()
+    {
+        Marshal.FreeHGlobal((IntPtr)Value);
+    }
 
     /// <summary>
     /// Returns the group's caption ID, or -1 when GroupID is not below the group count or the
@@ -65,5 +91,10 @@ public partial class cConfig
         // Index counts VALUE elements, not bytes, and is never range-checked.
         VALUE* pValue = Value + Index;
         return ReadConfigValueFromBuffer(pValue->TableID, pValue->StringID, pValue->ValueColumnBase, pValue->dwFlags);
+    }
+
+    private string ReadConfigValueFromBuffer(int TableID, int StringID, int ValueColumnBase, uint dwFlags)
+    {
+        return Config.Group[TableID].Parameter[StringID].Value[ValueColumnBase].Value;
     }
 }

@@ -37,5 +37,11 @@ public partial class cDevice : IDisposable
 		Dispose(true);
 		GC.SuppressFinalize(this);
 	}
+
+	protected virtual unsafe void Dispose(bool Disposing)
+	{
+		// The device was handed its library and does not own it: it only lets go of it.
+		Library = null;
+	}
 	#endregion
 }
