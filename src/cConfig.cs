@@ -26,12 +26,12 @@ public partial class cConfig
     {
         this.ConfigName = ConfigName;
         Config = cXmlParse.Load(ConfigName);
-        Config.ValueCount = (ulong)Config.Group.SelectMany(Group => Group.Parameter).Sum(Parameter => Parameter.Value.Length);
+        Config.ValueCount = (ulong)Config.Group.Where(Group => Group != null).SelectMany(Group => Group.Parameter).Sum(Parameter => Parameter.Value.Length);
         Value = (VALUE*)Marshal.AllocHGlobal((int)Config.ValueCount * sizeof(VALUE));
         VALUE* pValue = Value;
         for (int TableID = 0; TableID < Config.Group.Length; TableID++)
         {
-            for (int StringID = 0; StringID < Config.Group[TableID].Parameter.Length; StringID++)
+            for (int StringID = 0; StringID < (Config.Group[TableID]?.Parameter.Length ?? 0); StringID++)
             {
                 for (int ValueColumnBase = 0; ValueColumnBase < GetColumnCount(TableID, StringID); ValueColumnBase++)
                 {
@@ -48,7 +48,7 @@ public partial class cConfig
 
     /// <summary>
     /// Returns the group's caption ID, or -1 when GroupID is not below the group count or the
-    /// checked entry (entry 0 for group 0, entry 1 otherwise) is null.
+    /// group's entry is null.
     /// </summary>
     public int GetGroupDesc(int GroupID)
     {
@@ -62,7 +62,7 @@ public partial class cConfig
             }
             else
             {
-                s = 1;
+                s = GroupID;
             }
             if (t[s] != null)
             {

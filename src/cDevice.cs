@@ -24,10 +24,10 @@ public partial class cDevice : IDisposable
 
 	private void CallFunc(int result)
 	{
-		// Any nonzero native result is raised as an exception.
+		// Any nonzero native result is raised as an exception that carries its error code.
 		if (result != 0)
 		{
-			throw new stxmlsscsh.ATLibraryException(stxmlsscsh.enErrorsID.ATL_UNINIT);
+			throw new stxmlsscsh.ATLibraryException((stxmlsscsh.enErrorsID)result);
 		}
 	}
 

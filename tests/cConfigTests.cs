@@ -15,6 +15,9 @@ public class cConfigTests
 		Assert.Equal(120, Config.GetParamName(0, 1));
 		Assert.Equal(102, Config.GetValueName(0, 1));
 		Assert.Equal(2, Config.GetColumnCount(0, 1));
+		string FileName = Path.GetTempFileName();
+		File.WriteAllText(FileName, "<CONFIG xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance'><Group><CONFIG_GROUP><Parameter/></CONFIG_GROUP><CONFIG_GROUP><Parameter/></CONFIG_GROUP><CONFIG_GROUP xsi:nil='true'/></Group></CONFIG>");
+		Assert.Equal(-1, new cConfig(FileName).GetGroupDesc(2));
 	}
 
 	[Fact]
