@@ -52,21 +52,11 @@ public partial class cConfig
     /// </summary>
     public int GetGroupDesc(int GroupID)
     {
-        CONFIG_GROUP[] t = Config.Group;
-        if (t.Length > GroupID)
+        if (Config.Group.Length > GroupID)
         {
-            int s;
-            if (GroupID == 0)
+            if (Config.Group[GroupID] != null)
             {
-                s = 0;
-            }
-            else
-            {
-                s = GroupID;
-            }
-            if (t[s] != null)
-            {
-                return t[GroupID].CaptionID;
+                return Config.Group[GroupID].CaptionID;
             }
         }
         return -1;
