@@ -18,7 +18,7 @@ public partial class cDevice : IDisposable
 	{
 		if (*(int*)Library == 0)
 		{
-			throw new stxmlsscsh.ATLibraryException(stxmlsscsh.enErrorsID.ATL_UNINIT);
+			throw new ATLibraryException(enErrorsID.ATL_UNINIT);
 		}
 	}
 
@@ -27,7 +27,7 @@ public partial class cDevice : IDisposable
 		// Any nonzero native result is raised as an exception that carries its error code.
 		if (result != 0)
 		{
-			throw new stxmlsscsh.ATLibraryException((stxmlsscsh.enErrorsID)result);
+			throw new ATLibraryException((enErrorsID)result);
 		}
 	}
 
