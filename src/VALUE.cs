@@ -4,7 +4,7 @@
 public struct VALUE
 {
 	public int TableID;
-	public int StringID;
+	public int ParameterID;
 	public int ValueColumnBase;
 	public uint dwFlags;
 }

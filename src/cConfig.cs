@@ -31,11 +31,11 @@ public partial class cConfig
         VALUE* pValue = Value;
         for (int TableID = 0; TableID < Config.Group.Length; TableID++)
         {
-            for (int StringID = 0; StringID < (Config.Group[TableID]?.Parameter.Length ?? 0); StringID++)
+            for (int ParameterID = 0; ParameterID < (Config.Group[TableID]?.Parameter.Length ?? 0); ParameterID++)
             {
-                for (int ValueColumnBase = 0; ValueColumnBase < GetColumnCount(TableID, StringID); ValueColumnBase++)
+                for (int ValueColumnBase = 0; ValueColumnBase < GetColumnCount(TableID, ParameterID); ValueColumnBase++)
                 {
-                    *pValue++ = new VALUE { TableID = TableID, StringID = StringID, ValueColumnBase = ValueColumnBase };
+                    *pValue++ = new VALUE { TableID = TableID, ParameterID = ParameterID, ValueColumnBase = ValueColumnBase };
                 }
             }
         }
@@ -80,11 +80,11 @@ public partial class cConfig
     {
         // Index counts VALUE elements, not bytes, and is never range-checked.
         VALUE* pValue = Value + Index;
-        return ReadConfigValueFromBuffer(pValue->TableID, pValue->StringID, pValue->ValueColumnBase, pValue->dwFlags);
+        return ReadConfigValueFromBuffer(pValue->TableID, pValue->ParameterID, pValue->ValueColumnBase, pValue->dwFlags);
     }
 
-    private string ReadConfigValueFromBuffer(int TableID, int StringID, int ValueColumnBase, uint dwFlags)
+    private string ReadConfigValueFromBuffer(int TableID, int ParameterID, int ValueColumnBase, uint dwFlags)
     {
-        return Config.Group[TableID].Parameter[StringID].Value[ValueColumnBase].Value;
+        return Config.Group[TableID].Parameter[ParameterID].Value[ValueColumnBase].Value;
     }
 }
